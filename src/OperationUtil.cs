@@ -16,16 +16,25 @@ namespace UberStrike.Realtime.UnitySdk
             op[Convert.ToByte(key)] = (T)value;
         }
 
+        /// <summary>
+        /// Stores the instance id, an int
+        /// </summary>
         public static void SetInstanceID(Dictionary<byte, object> op, object value)
         {
             SetArg<int>(op, GameOperationParameter.InstanceId, value);
         }
 
+        /// <summary>
+        /// Stores the method id, a byte
+        /// </summary>
         public static void SetMethodId(Dictionary<byte, object> op, object value)
         {
             SetArg<byte>(op, GameOperationParameter.MethodId, value);
         }
 
+        /// <summary>
+        /// Stores the payload, a byte[]
+        /// </summary>
         public static void SetBytes(Dictionary<byte, object> op, object value)
         {
             SetArg<byte[]>(op, GameOperationParameter.Bytes, value);
