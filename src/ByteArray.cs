@@ -158,12 +158,11 @@ namespace UberStrike.Realtime.UnitySdk
     }
 
     /// <summary>
-    /// The generic parameter is named Type, so inside this interface Type means that parameter, not
-    /// System.Type.
+    /// Provides an ID of type T.
     /// </summary>
-    public interface IAttributeID<Type>
+    public interface IAttributeID<T>
     {
-        Type ID { get; }
+        T ID { get; }
         /// <summary>
         /// Lets callers check whether ID holds a value before reading it.
         /// </summary>
